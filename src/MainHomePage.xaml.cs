@@ -11,6 +11,7 @@ namespace GaldaNor.Pages
 		public MainHomePage()
 		{
 			InitializeComponent();
+			BindingContext = new MainHomePageViewModel();
 			HomePage h = new HomePage();
 			// Only the view tree of a new HomePage is shown here; the HomePage object itself is
 			// not kept.

@@ -1,0 +1,7 @@
+namespace GaldaNor.Models
+{
+    public class MainHomePageMenuItem
+    {
+        public string Title { get; set; }
+    }
+}
