@@ -13,13 +13,13 @@ namespace GaldaNor.Pages
             InitializeComponent();
         }
 
-        private void Button_Clicked(object sender, System.EventArgs e) {
+        private async void Button_Clicked(object sender, System.EventArgs e) {
             try {
                 // The loading popup is pushed before BrowserPage is constructed and pushed.
-                global::Rg.Plugins.Popup.Extensions.NavigationExtension.PushPopupAsync(Navigation, new LoadingPopPage());
-                this.Navigation.PushAsync(new global::GaldaNor.Pages.BrowserPage());
+                await global::Rg.Plugins.Popup.Extensions.NavigationExtension.PushPopupAsync(Navigation, new LoadingPopPage());
+                await this.Navigation.PushAsync(new global::GaldaNor.Pages.BrowserPage());
                 // Removes every open popup, not only the loading one pushed above.
-                global::Rg.Plugins.Popup.Extensions.NavigationExtension.PopAllPopupAsync(Navigation);
+                await global::Rg.Plugins.Popup.Extensions.NavigationExtension.PopAllPopupAsync(Navigation);
             } catch (System.Exception) {
             }
         }
