@@ -13,14 +13,14 @@ namespace GaldaNor.Pages
             InitializeComponent();
         }
 
-        private async void Button_Clicked(object sender, System.EventArgs e) {
+        private async void Button_Clicked(object sender, EventArgs e) {
             try {
                 // The loading popup is pushed before BrowserPage is constructed and pushed.
-                await global::Rg.Plugins.Popup.Extensions.NavigationExtension.PushPopupAsync(Navigation, new LoadingPopPage());
-                await this.Navigation.PushAsync(new global::GaldaNor.Pages.BrowserPage());
+                await Navigation.PushPopupAsync(new LoadingPopPage());
+                await Navigation.PushAsync(new BrowserPage());
                 // Removes every open popup, not only the loading one pushed above.
-                await global::Rg.Plugins.Popup.Extensions.NavigationExtension.PopAllPopupAsync(Navigation);
-            } catch (System.Exception) {
+                await Navigation.PopAllPopupAsync();
+            } catch (Exception) {
             }
         }
     }
