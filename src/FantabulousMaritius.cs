@@ -4,7 +4,7 @@ using Xamarin.Forms.Xaml;
 namespace GaldaNor.Pages
 {
 	[XamlCompilation(XamlCompilationOptions.Compile)]
-	public partial class FantabulousMaritius : global::Xamarin.Forms.ContentPage
+	public partial class FantabulousMaritius : ContentPage
 	{
 		/// <summary>
 		/// Builds the XAML tree; rootlayout stays null until this call returns.

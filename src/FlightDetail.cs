@@ -1,7 +1,8 @@
 using Xamarin.Forms; 
+using Xamarin.Forms.Xaml;
 namespace GaldaNor.Pages{
-[Xamarin.Forms.Xaml.XamlCompilation (Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)] 
-	public partial class FlightDetail : global::Xamarin.Forms.ContentView{
+[XamlCompilation (XamlCompilationOptions.Compile)]
+	public partial class FlightDetail : ContentView{
 		/// <summary>
 		/// A ContentView, so it must be hosted inside a page's layout.
 		/// </summary>

@@ -1,7 +1,8 @@
 using Xamarin.Forms; 
+using Xamarin.Forms.Xaml;
 namespace GaldaNor.Pages{
-[Xamarin.Forms.Xaml.XamlCompilation (Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)] 
-	public partial class flights : global::Xamarin.Forms.ContentPage{
+[XamlCompilation (XamlCompilationOptions.Compile)]
+	public partial class flights : ContentPage{
 		public flights ()
 		{
 			// Loads the build-time compiled XAML; the page has no content before this.
