@@ -2,7 +2,6 @@ using System;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using GaldaNor.Pages;
 
 namespace GaldaNor.Pages
 {
@@ -26,7 +25,7 @@ namespace GaldaNor.Pages
             {
                 Navigation.PushAsync(new MainHomePage());
             }
-            catch(Exception exc)
+            catch(Exception)
             {
 
             }
