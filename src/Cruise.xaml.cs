@@ -16,22 +16,19 @@ namespace GaldaNor.Pages
         /// </summary>
         public void ClickTap(object sender, EventArgs e)
         {
-            GentingDreamCruise pp = new GentingDreamCruise();
             // Replaces the whole banner grid with the detail page's content; only its view tree is
             // used, and the page itself is never shown.
-            CruiseView.Content = pp.Content;
+            CruiseView.Content = new GentingDreamCruise().Content;
                 
             
         }
         public void ClickTap1(object sender, EventArgs e)
         {
-            NorwegianCruise pp = new NorwegianCruise();
-            CruiseView.Content = pp.Content;
+            CruiseView.Content = new NorwegianCruise().Content;
         }
         public void ClickTap2(object sender, EventArgs e)
         {
-            RoyalCarribeanCruise pp= new RoyalCarribeanCruise();
-            CruiseView.Content = pp.Content;
+            CruiseView.Content = new RoyalCarribeanCruise().Content;
         }
 
     }

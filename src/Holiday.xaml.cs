@@ -20,46 +20,39 @@ namespace GaldaNor.Pages
 		public void ClickTap(object sender, EventArgs e)
 		{
 
-			DubaiDetail h = new DubaiDetail ();
 			// Only the detail page's Content is kept; it replaces the whole photo grid in
 			// HolidayView, so the list stays gone until the page is rebuilt.
-			HolidayView.Content = h.Content;
+			HolidayView.Content = new DubaiDetail().Content;
 		}
 		public void ClickTap1(object sender, EventArgs e)
 		{
 
-			Singapur h = new Singapur();
-			HolidayView.Content = h.Content;
+			HolidayView.Content = new Singapur().Content;
 		}
 		public void ClickTap2(object sender, EventArgs e)
 		{
 
-			MaldivesDetail h = new MaldivesDetail ();
-			HolidayView.Content = h.Content;
+			HolidayView.Content = new MaldivesDetail().Content;
 		}
 		public void ClickTap3(object sender, EventArgs e)
 		{
 
-			HongKongDetail h = new HongKongDetail ();
-			HolidayView.Content = h.Content;
+			HolidayView.Content = new HongKongDetail().Content;
 		}
 		public void ClickTap4(object sender, EventArgs e)
 		{
 
-			malaysia h = new malaysia ();
-			HolidayView.Content = h.Content;
+			HolidayView.Content = new malaysia().Content;
 		}
 		public void ClickTap5(object sender, EventArgs e)
 		{
 
-			Macau h = new Macau();
-			HolidayView.Content = h.Content;
+			HolidayView.Content = new Macau().Content;
 		}	
 		public void ClickTap6(object sender, EventArgs e)
 		{
 
-			turkey h = new turkey ();
-			HolidayView.Content = h.Content;
+			HolidayView.Content = new turkey().Content;
 		}	
 	}	
 }

@@ -16,14 +16,12 @@ namespace GaldaNor.Pages
         /// and pushes no page to go back to.
         /// </summary>
         public void ClickTap(object sender, EventArgs e) {
-            Holiday hol = new Holiday();
-            this.MainView.Content = hol.Content;
+            this.MainView.Content = new Holiday().Content;
         }
 
         public void ClickTap1(object sender, EventArgs e)
         {
-            Honeymoon hol = new Honeymoon();
-            this.MainView.Content = hol.Content;
+            this.MainView.Content = new Honeymoon().Content;
         }
     }
 }

@@ -15,22 +15,19 @@ namespace GaldaNor.Pages
         /// </summary>
         public void ClickTap(object sender, EventArgs e)
         {
-            BaliDestinationDetail destinationDetail = new BaliDestinationDetail();
             // Only the Content is reused. The detail page itself is never shown, so its appearing
             // events don't fire.
-            this.HoneyMoonView.Content = destinationDetail.Content;
+            this.HoneyMoonView.Content = new BaliDestinationDetail().Content;
 
         }
         public void ClickTap1(object sender, EventArgs e)
         {
-            Mauritiusdetail destinationDetail = new Mauritiusdetail();
-            this.HoneyMoonView.Content = destinationDetail.Content;
+            this.HoneyMoonView.Content = new Mauritiusdetail().Content;
 
         }
         public void ClickTap2(object sender, EventArgs e)
         {
-            MaldivesDetail destinationDetail = new MaldivesDetail();
-            this.HoneyMoonView.Content = destinationDetail.Content;
+            this.HoneyMoonView.Content = new MaldivesDetail().Content;
 
         }
     }

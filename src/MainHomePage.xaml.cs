@@ -12,10 +12,9 @@ namespace GaldaNor.Pages
 		{
 			InitializeComponent();
 			BindingContext = new MainHomePageViewModel();
-			HomePage h = new HomePage();
 			// Only the view tree of a new HomePage is shown here; the HomePage object itself is
 			// not kept.
-			MainView.Content = h.Content;
+			MainView.Content = new HomePage().Content;
 		}
         /// <summary>
         /// The tab handlers are bound by name from Tapped in the XAML, so renaming one breaks the
@@ -23,8 +22,7 @@ namespace GaldaNor.Pages
         /// </summary>
         public void clicktap(Object sender, EventArgs e)
         {
-			Honeymoon h = new Honeymoon();
-            MainView.Content = h.Content;
+            MainView.Content = new Honeymoon().Content;
 
 
         }
@@ -32,31 +30,27 @@ namespace GaldaNor.Pages
 
         public void ClickTap2(Object sender, EventArgs e)
         {
-            Holiday h = new Holiday();
-            MainView.Content = h.Content;
+            MainView.Content = new Holiday().Content;
 
 
         }
 
         public void ClickTap3(Object sender, EventArgs e)
         {
-            Offers h = new Offers();
-            MainView.Content = h.Content;
+            MainView.Content = new Offers().Content;
 
 
         }
 
         public void ClickTap4(Object sender, EventArgs e)
         {
-            Cruise h = new Cruise();
-            MainView.Content = h.Content;
+            MainView.Content = new Cruise().Content;
 
 
         }
         public void ClickTap5(Object sender, EventArgs e)
         {
-            flights h = new flights();
-            MainView.Content = h.Content;
+            MainView.Content = new flights().Content;
 
 
         }

@@ -13,15 +13,13 @@ namespace GaldaNor.Pages
         }
         public void ClickTap(object sender, EventArgs e)
         {
-            FantabulousMaritius FMt = new FantabulousMaritius();
             // Replaces the whole offer grid, both tap targets included, with the new page's
             // content; nothing here restores it.
-            OfferView.Content = FMt.Content;
+            OfferView.Content = new FantabulousMaritius().Content;
         }
         public void ClickTap1(object sender, EventArgs e)
         {
-            AlluringMaritius AMt = new AlluringMaritius();
-            OfferView.Content = AMt.Content;
+            OfferView.Content = new AlluringMaritius().Content;
         }
     }
 }
