@@ -11,7 +11,7 @@ namespace GaldaNor.Host
     {
         // The top popup if one is open, else the navigation stack's current page.
         public static Page Top(Application app) =>
-            (Page)NavigationExtension.PopupStack.LastOrDefault() ?? ((NavigationPage)app.MainPage).CurrentPage;
+            NavigationExtension.PopupStack.LastOrDefault() ?? ((NavigationPage)app.MainPage).CurrentPage;
 
         // Every shown element under root, parents before their children, in layout order.
         public static IEnumerable<Element> Shown(Element root)
